@@ -1,0 +1,77 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Zenvoza.Common;
+using Zenvoza.Repository.EntityFramework;
+
+namespace Zenvoza.Repository {
+	public class EntityMeterRepository : IMeterRepository {
+		private zenvozaEntities db;
+
+        public EntityMeterRepository( IUnitOfWork unitOfWork ) {
+            db = unitOfWork as zenvozaEntities;
+
+            if ( db==null ) {
+                throw new ArgumentOutOfRangeException( "unitOfWork" );
+            }
+        }
+
+        private ZenvozaMeter ZenvozaMeterFromEntityMeter( ElectricityMeter entityMeter ) {
+            if (entityMeter != null) {
+                ZenvozaMeter zenvozaMeter = new ZenvozaMeter() {
+                    MeterId = entityMeter.me_id,
+                    MeterName = entityMeter.me_meterName,
+                    MeterGuid = entityMeter.me_meterGuid.ToString(),
+                    UserId = entityMeter.me_aspUserId.ToString()
+                };
+
+                return zenvozaMeter;
+            } else {
+                return null;
+            }
+        }
+
+        private ElectricityMeter EntityMeterFromZenvozaMeter( ZenvozaMeter zenvozaMeter ) {
+            if (zenvozaMeter != null) {
+                Guid meterId = new Guid( zenvozaMeter.MeterGuid );
+                Guid userId = new Guid( zenvozaMeter.UserId );
+
+                ElectricityMeter entityMeter = new ElectricityMeter() {
+                    me_id = zenvozaMeter.MeterId,
+                    me_meterGuid = meterId,
+                    me_meterName = zenvozaMeter.MeterName,
+                    me_aspUserId = userId,
+                };
+
+                return entityMeter;
+            } else {
+                return null;
+            }
+        }
+
+        public ZenvozaMeter CreateNewMeter( ZenvozaMeter meterToCreate ) {
+            ElectricityMeter newMeter = EntityMeterFromZenvozaMeter( meterToCreate );
+
+            db.AddToElectricityMeter( newMeter );
+            db.SaveChanges();
+
+            ZenvozaMeter zenvozaMeter = ZenvozaMeterFromEntityMeter( newMeter );
+            return zenvozaMeter;
+        }
+
+        public List<ZenvozaMeter> GetMetersForUser( string userId ) {
+		    Guid userGuid = new Guid( userId );
+			List<ElectricityMeter> retMeters = db.ElectricityMeter.Where(m => m.me_aspUserId == userGuid).ToList();
+
+		    IEnumerable<ZenvozaMeter> retMeterQ =
+                retMeters.Select( m => new ZenvozaMeter {
+					MeterName = m.me_meterName,
+					MeterGuid = m.me_meterGuid.ToString(),
+					UserId = m.me_aspUserId.ToString()
+				}
+			);
+
+			return retMeterQ.ToList();
+		}
+	}
+}

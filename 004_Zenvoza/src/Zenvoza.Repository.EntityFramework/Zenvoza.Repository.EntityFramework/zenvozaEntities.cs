@@ -1,0 +1,34 @@
+namespace Zenvoza.Repository.EntityFramework
+{
+    using System;
+    using System.Data.Objects;
+    using System.Data.EntityClient;
+    using Zenvoza.Common;
+    using Microsoft.Practices.Unity;
+
+    public partial class zenvozaEntities: IUnitOfWork {
+        private Guid thisGuid;
+
+        [InjectionConstructor]
+        public zenvozaEntities( string connectionString, string containerName )
+            : this() {
+            thisGuid = Guid.NewGuid();
+        }
+
+        #region IUnitOfWork Members
+
+        public Guid ThisGuid {
+            get { return thisGuid; }
+        }
+
+        public void Save() {
+            SaveChanges();
+        }
+
+        public void Rollback() {
+            this.Rollback();
+        }
+
+        #endregion
+    }
+}
