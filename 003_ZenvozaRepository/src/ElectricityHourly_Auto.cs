@@ -1,10 +1,10 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-[assembly: EdmRelationshipAttribute("ZenvozaUnitTestModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.ElectricityMeter), "ElectricityHourly_Auto", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.ElectricityHourly_Auto))]
+[assembly: EdmRelationshipAttribute("ZenvozaUnitTestModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.ElectricityMeter), "ElectricityHourly_Auto", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.ElectricityHourly_Auto))]
 
 namespace Zenvoza.Repository
 {

@@ -2,7 +2,7 @@ namespace Zenvoza.Repository.EntityFramework
 {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
 
@@ -10,7 +10,7 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="GasDaily_Manual")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="GasDaily_Manual")]
     [Serializable()]
     [DataContractAttribute(IsReference=true)]
     public class GasDaily_Manual : EntityObject

@@ -1,7 +1,7 @@
 namespace Zenvoza.Repository.EntityFramework {
     using System;
     using System.ComponentModel;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;
     

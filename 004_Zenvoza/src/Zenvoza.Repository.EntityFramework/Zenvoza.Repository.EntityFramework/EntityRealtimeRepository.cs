@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Zenvoza.Common;
 
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 
 namespace Zenvoza.Repository {
     public class EntityRealtimeRepository : IRealtimeRepository {

@@ -1,10 +1,10 @@
 namespace Zenvoza.Repository.EntityFramework
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     using Zenvoza.Common;
-    using Microsoft.Practices.Unity;
+    using Unity;
 
     public partial class zenvozaEntities: IUnitOfWork {
         private Guid thisGuid;

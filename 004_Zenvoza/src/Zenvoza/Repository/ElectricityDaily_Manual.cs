@@ -3,16 +3,16 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityDaily_Manual")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityDaily_Manual")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ElectricityDaily_Manual : global::System.Data.Objects.DataClasses.EntityObject
+    public class ElectricityDaily_Manual : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _de_id;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int de_id
         {
@@ -23,7 +23,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("de_id");
-                _de_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _de_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("de_id");
             }
         }
@@ -31,7 +31,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime de_dateTime
         {
@@ -42,7 +42,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("de_dateTime");
-                _de_dateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _de_dateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("de_dateTime");
             }
         }
@@ -50,7 +50,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> de_kWhTotal
         {
@@ -61,7 +61,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("de_kWhTotal");
-                _de_kWhTotal = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _de_kWhTotal = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("de_kWhTotal");
             }
         }
@@ -69,7 +69,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<decimal> de_kWhDaily
         {
@@ -80,7 +80,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("de_kWhDaily");
-                _de_kWhDaily = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _de_kWhDaily = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("de_kWhDaily");
             }
         }
@@ -88,7 +88,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -96,11 +96,11 @@ namespace Zenvoza.Repository.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
         /// <summary>
@@ -108,17 +108,17 @@ namespace Zenvoza.Repository.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }

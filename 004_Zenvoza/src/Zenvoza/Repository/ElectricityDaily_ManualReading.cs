@@ -3,16 +3,16 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityDaily_ManualReading")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityDaily_ManualReading")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ElectricityDaily_ManualReading : global::System.Data.Objects.DataClasses.EntityObject
+    public class ElectricityDaily_ManualReading : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _mr_id;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int mr_id
         {
@@ -23,7 +23,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("mr_id");
-                _mr_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _mr_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("mr_id");
             }
         }
@@ -31,7 +31,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime mr_dateTime
         {
@@ -42,7 +42,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("mr_dateTime");
-                _mr_dateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _mr_dateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("mr_dateTime");
             }
         }
@@ -50,7 +50,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal mr_reading
         {
@@ -61,7 +61,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("mr_reading");
-                _mr_reading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _mr_reading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("mr_reading");
             }
         }
@@ -69,7 +69,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -77,11 +77,11 @@ namespace Zenvoza.Repository.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
         /// <summary>
@@ -89,17 +89,17 @@ namespace Zenvoza.Repository.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }

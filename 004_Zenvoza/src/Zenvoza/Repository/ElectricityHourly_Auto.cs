@@ -3,16 +3,16 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityHourly_Auto")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityHourly_Auto")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ElectricityHourly_Auto : global::System.Data.Objects.DataClasses.EntityObject
+    public class ElectricityHourly_Auto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _ah_id;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int ah_id
         {
@@ -23,7 +23,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("ah_id");
-                _ah_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ah_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ah_id");
             }
         }
@@ -31,7 +31,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime ah_hour
         {
@@ -42,7 +42,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("ah_hour");
-                _ah_hour = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ah_hour = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ah_hour");
             }
         }
@@ -50,7 +50,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public decimal ah_kWh
         {
@@ -61,7 +61,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("ah_kWh");
-                _ah_kWh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ah_kWh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("ah_kWh");
             }
         }
@@ -69,7 +69,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -77,11 +77,11 @@ namespace Zenvoza.Repository.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
         /// <summary>
@@ -89,17 +89,17 @@ namespace Zenvoza.Repository.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }

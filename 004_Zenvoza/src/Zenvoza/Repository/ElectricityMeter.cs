@@ -3,16 +3,16 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityMeter")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityMeter")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ElectricityMeter : global::System.Data.Objects.DataClasses.EntityObject
+    public class ElectricityMeter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _me_id;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int me_id
         {
@@ -23,7 +23,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_id");
-                _me_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_id");
             }
         }
@@ -31,7 +31,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Guid me_aspUserId
         {
@@ -42,7 +42,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_aspUserId");
-                _me_aspUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_aspUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_aspUserId");
             }
         }
@@ -50,7 +50,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string me_meterName
         {
@@ -61,7 +61,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_meterName");
-                _me_meterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _me_meterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("me_meterName");
             }
         }
@@ -69,7 +69,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> me_parentMeterId
         {
@@ -80,7 +80,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_parentMeterId");
-                _me_parentMeterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_parentMeterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_parentMeterId");
             }
         }
@@ -88,7 +88,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<bool> me_private
         {
@@ -99,7 +99,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_private");
-                _me_private = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_private = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_private");
             }
         }
@@ -107,7 +107,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Guid> me_meterGuid
         {
@@ -118,7 +118,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("me_meterGuid");
-                _me_meterGuid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_meterGuid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_meterGuid");
             }
         }
@@ -126,147 +126,147 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto> ElectricityDaily_Auto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto> ElectricityDaily_Auto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto>("ZenvozaModel.FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto>("ZenvozaModel.FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto>("ZenvozaModel.FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto>("ZenvozaModel.FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityDaily_Auto", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual> ElectricityDaily_Manual
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual> ElectricityDaily_Manual
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_Manual>("ZenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading> ElectricityDaily_ManualReading
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading> ElectricityDaily_ManualReading
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityDaily_ManualReading>("ZenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto> ElectricityHourly_Auto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto> ElectricityHourly_Auto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityHourly_Auto>("ZenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto> ElectricityMonthly_Auto
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto> ElectricityMonthly_Auto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto>("ZenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto>("ZenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto>("ZenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityMonthly_Auto>("ZenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime> ElectricityRealtime
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime> ElectricityRealtime
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.ElectricityRealtime>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime", value);
                 }
             }
         }
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_GroupMeter_ElectricityMeter", "GroupMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_GroupMeter_ElectricityMeter", "GroupMeter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.GroupMeter> GroupMeter
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<Zenvoza.Repository.EntityFramework.GroupMeter> GroupMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.GroupMeter>("ZenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<Zenvoza.Repository.EntityFramework.GroupMeter>("ZenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.GroupMeter>("ZenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<Zenvoza.Repository.EntityFramework.GroupMeter>("ZenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter", value);
                 }
             }
         }

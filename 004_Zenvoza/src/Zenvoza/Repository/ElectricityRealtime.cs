@@ -3,16 +3,16 @@ namespace Zenvoza.Repository.EntityFramework
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityRealtime")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ZenvozaModel", Name="ElectricityRealtime")]
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class ElectricityRealtime : global::System.Data.Objects.DataClasses.EntityObject
+    public class ElectricityRealtime : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         private int _cc_id;
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int cc_id
         {
@@ -23,7 +23,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("cc_id");
-                _cc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_id");
             }
         }
@@ -31,7 +31,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime cc_dateTime
         {
@@ -42,7 +42,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("cc_dateTime");
-                _cc_dateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_dateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_dateTime");
             }
         }
@@ -50,7 +50,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public int cc_watts
         {
@@ -61,7 +61,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("cc_watts");
-                _cc_watts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_watts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_watts");
             }
         }
@@ -69,7 +69,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> cc_joules
         {
@@ -80,7 +80,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("cc_joules");
-                _cc_joules = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_joules = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_joules");
             }
         }
@@ -88,7 +88,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<int> cc_minutes
         {
@@ -99,7 +99,7 @@ namespace Zenvoza.Repository.EntityFramework
             set
             {
                 this.ReportPropertyChanging("cc_minutes");
-                _cc_minutes = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_minutes = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_minutes");
             }
         }
@@ -107,7 +107,7 @@ namespace Zenvoza.Repository.EntityFramework
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ZenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter")]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -115,11 +115,11 @@ namespace Zenvoza.Repository.EntityFramework
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
         /// <summary>
@@ -127,17 +127,17 @@ namespace Zenvoza.Repository.EntityFramework
         /// </summary>
         [global::System.ComponentModel.BrowsableAttribute(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Zenvoza.Repository.EntityFramework.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Zenvoza.Repository.EntityFramework.ElectricityMeter>("ZenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }

@@ -1,9 +1,9 @@
 namespace ZenvozaLogic
 {
     using System;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Runtime.Serialization;

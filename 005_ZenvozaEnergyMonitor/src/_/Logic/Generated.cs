@@ -10,8 +10,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityMeter")]
-    public partial class ElectricityMeter : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityMeter")]
+    public partial class ElectricityMeter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -32,7 +32,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 me_id
         {
             get
@@ -43,7 +43,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_idChanging(value);
                 this.ReportPropertyChanging("me_id");
-                _me_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_id");
                 this.Onme_idChanged();
             }
@@ -56,7 +56,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Guid me_aspUserId
         {
             get
@@ -67,7 +67,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_aspUserIdChanging(value);
                 this.ReportPropertyChanging("me_aspUserId");
-                _me_aspUserId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_aspUserId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_aspUserId");
                 this.Onme_aspUserIdChanged();
             }
@@ -80,7 +80,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public global::System.String me_meterName
         {
             get
@@ -91,7 +91,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_meterNameChanging(value);
                 this.ReportPropertyChanging("me_meterName");
-                _me_meterName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _me_meterName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("me_meterName");
                 this.Onme_meterNameChanged();
             }
@@ -104,7 +104,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.Int32> me_parentMeterId
         {
             get
@@ -115,7 +115,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_parentMeterIdChanging(value);
                 this.ReportPropertyChanging("me_parentMeterId");
-                _me_parentMeterId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_parentMeterId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_parentMeterId");
                 this.Onme_parentMeterIdChanged();
             }
@@ -128,7 +128,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.Boolean> me_private
         {
             get
@@ -139,7 +139,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_privateChanging(value);
                 this.ReportPropertyChanging("me_private");
-                _me_private = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_private = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_private");
                 this.Onme_privateChanged();
             }
@@ -152,7 +152,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.Guid> me_meterGuid
         {
             get
@@ -163,7 +163,7 @@ namespace ZenvozaLogic
             {
                 this.Onme_meterGuidChanging(value);
                 this.ReportPropertyChanging("me_meterGuid");
-                _me_meterGuid = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _me_meterGuid = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("me_meterGuid");
                 this.Onme_meterGuidChanged();
             }
@@ -182,18 +182,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ElectricityDaily_Manual> ElectricityDaily_Manual
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ElectricityDaily_Manual> ElectricityDaily_Manual
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityDaily_Manual>("zenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityDaily_Manual>("zenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityDaily_Manual>("zenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityDaily_Manual>("zenvozaModel.FK_ElectricityDaily_Manual_ElectricityMeter", "ElectricityDaily_Manual", value);
                 }
             }
         }
@@ -204,18 +204,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ElectricityDaily_ManualReading> ElectricityDaily_ManualReading
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ElectricityDaily_ManualReading> ElectricityDaily_ManualReading
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityDaily_ManualReading>("zenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityDaily_ManualReading>("zenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityDaily_ManualReading>("zenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityDaily_ManualReading>("zenvozaModel.FK_ElectricityDaily_ManualReading_ElectricityMeter", "ElectricityDaily_ManualReading", value);
                 }
             }
         }
@@ -226,18 +226,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ElectricityHourly_Auto> ElectricityHourly_Auto
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ElectricityHourly_Auto> ElectricityHourly_Auto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityHourly_Auto>("zenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityHourly_Auto>("zenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityHourly_Auto>("zenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityHourly_Auto>("zenvozaModel.FK_ElectricityHourly_Auto_ElectricityMeter", "ElectricityHourly_Auto", value);
                 }
             }
         }
@@ -248,18 +248,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ElectricityMonthly_Auto> ElectricityMonthly_Auto
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ElectricityMonthly_Auto> ElectricityMonthly_Auto
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityMonthly_Auto>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityMonthly_Auto>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityMonthly_Auto>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityMonthly_Auto>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMonthly_Auto", value);
                 }
             }
         }
@@ -270,18 +270,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ElectricityRealtime> ElectricityRealtime
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ElectricityRealtime> ElectricityRealtime
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityRealtime>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ElectricityRealtime>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityRealtime>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ElectricityRealtime>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityRealtime", value);
                 }
             }
         }
@@ -292,18 +292,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_ElectricityMeter", "GroupMeter")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GroupMeter> GroupMeter
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_ElectricityMeter", "GroupMeter")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GroupMeter> GroupMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "GroupMeter", value);
                 }
             }
         }
@@ -317,8 +317,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityMonthly_Auto")]
-    public partial class ElectricityMonthly_Auto : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityMonthly_Auto")]
+    public partial class ElectricityMonthly_Auto : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -340,7 +340,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 am_id
         {
             get
@@ -351,7 +351,7 @@ namespace ZenvozaLogic
             {
                 this.Onam_idChanging(value);
                 this.ReportPropertyChanging("am_id");
-                _am_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _am_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("am_id");
                 this.Onam_idChanged();
             }
@@ -364,7 +364,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.DateTime am_month
         {
             get
@@ -375,7 +375,7 @@ namespace ZenvozaLogic
             {
                 this.Onam_monthChanging(value);
                 this.ReportPropertyChanging("am_month");
-                _am_month = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _am_month = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("am_month");
                 this.Onam_monthChanged();
             }
@@ -388,7 +388,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Decimal am_kWh
         {
             get
@@ -399,7 +399,7 @@ namespace ZenvozaLogic
             {
                 this.Onam_kWhChanging(value);
                 this.ReportPropertyChanging("am_kWh");
-                _am_kWh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _am_kWh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("am_kWh");
                 this.Onam_kWhChanged();
             }
@@ -418,16 +418,16 @@ namespace ZenvozaLogic
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter")]
         public ZenvozaLogic.ElectricityMeter ElectricityMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
 
@@ -436,17 +436,17 @@ namespace ZenvozaLogic
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityMonthly_Auto_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }
@@ -460,8 +460,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityRealtime")]
-    public partial class ElectricityRealtime : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="ElectricityRealtime")]
+    public partial class ElectricityRealtime : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -484,7 +484,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 cc_id
         {
             get
@@ -495,7 +495,7 @@ namespace ZenvozaLogic
             {
                 this.Oncc_idChanging(value);
                 this.ReportPropertyChanging("cc_id");
-                _cc_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_id");
                 this.Oncc_idChanged();
             }
@@ -508,7 +508,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.DateTime cc_dateTime
         {
             get
@@ -519,7 +519,7 @@ namespace ZenvozaLogic
             {
                 this.Oncc_dateTimeChanging(value);
                 this.ReportPropertyChanging("cc_dateTime");
-                _cc_dateTime = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_dateTime = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_dateTime");
                 this.Oncc_dateTimeChanged();
             }
@@ -532,7 +532,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Int32 cc_watts
         {
             get
@@ -543,7 +543,7 @@ namespace ZenvozaLogic
             {
                 this.Oncc_wattsChanging(value);
                 this.ReportPropertyChanging("cc_watts");
-                _cc_watts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_watts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_watts");
                 this.Oncc_wattsChanged();
             }
@@ -556,7 +556,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Int32 cc_us_id
         {
             get
@@ -567,7 +567,7 @@ namespace ZenvozaLogic
             {
                 this.Oncc_us_idChanging(value);
                 this.ReportPropertyChanging("cc_us_id");
-                _cc_us_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_us_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_us_id");
                 this.Oncc_us_idChanged();
             }
@@ -580,7 +580,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.Int64> cc_joules
         {
             get
@@ -591,7 +591,7 @@ namespace ZenvozaLogic
             {
                 this.Oncc_joulesChanging(value);
                 this.ReportPropertyChanging("cc_joules");
-                _cc_joules = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cc_joules = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("cc_joules");
                 this.Oncc_joulesChanged();
             }
@@ -610,16 +610,16 @@ namespace ZenvozaLogic
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter")]
         public ZenvozaLogic.ElectricityMeter ElectricityMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
 
@@ -628,17 +628,17 @@ namespace ZenvozaLogic
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_ElectricityRealtime_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }
@@ -652,8 +652,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="Group")]
-    public partial class Group : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="Group")]
+    public partial class Group : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -674,7 +674,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 gp_id
         {
             get
@@ -685,7 +685,7 @@ namespace ZenvozaLogic
             {
                 this.Ongp_idChanging(value);
                 this.ReportPropertyChanging("gp_id");
-                _gp_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gp_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gp_id");
                 this.Ongp_idChanged();
             }
@@ -698,7 +698,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.String gp_title
         {
             get
@@ -709,7 +709,7 @@ namespace ZenvozaLogic
             {
                 this.Ongp_titleChanging(value);
                 this.ReportPropertyChanging("gp_title");
-                _gp_title = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _gp_title = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 this.ReportPropertyChanged("gp_title");
                 this.Ongp_titleChanged();
             }
@@ -722,7 +722,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public global::System.String gp_description
         {
             get
@@ -733,7 +733,7 @@ namespace ZenvozaLogic
             {
                 this.Ongp_descriptionChanging(value);
                 this.ReportPropertyChanging("gp_description");
-                _gp_description = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _gp_description = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 this.ReportPropertyChanged("gp_description");
                 this.Ongp_descriptionChanged();
             }
@@ -746,7 +746,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         public Nullable<global::System.Boolean> gp_open
         {
             get
@@ -757,7 +757,7 @@ namespace ZenvozaLogic
             {
                 this.Ongp_openChanging(value);
                 this.ReportPropertyChanging("gp_open");
-                _gp_open = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gp_open = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gp_open");
                 this.Ongp_openChanged();
             }
@@ -776,18 +776,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_Group", "GroupMeter")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GroupMeter> GroupMeter
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_Group", "GroupMeter")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GroupMeter> GroupMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_Group", "GroupMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_Group", "GroupMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_Group", "GroupMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupMeter>("zenvozaModel.FK_GroupMeter_Group", "GroupMeter", value);
                 }
             }
         }
@@ -798,18 +798,18 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupUser_Group", "GroupUser")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<GroupUser> GroupUser
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupUser_Group", "GroupUser")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<GroupUser> GroupUser
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupUser>("zenvozaModel.FK_GroupUser_Group", "GroupUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<GroupUser>("zenvozaModel.FK_GroupUser_Group", "GroupUser");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupUser>("zenvozaModel.FK_GroupUser_Group", "GroupUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<GroupUser>("zenvozaModel.FK_GroupUser_Group", "GroupUser", value);
                 }
             }
         }
@@ -823,8 +823,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="GroupMeter")]
-    public partial class GroupMeter : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="GroupMeter")]
+    public partial class GroupMeter : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -844,7 +844,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 gm_id
         {
             get
@@ -855,7 +855,7 @@ namespace ZenvozaLogic
             {
                 this.Ongm_idChanging(value);
                 this.ReportPropertyChanging("gm_id");
-                _gm_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gm_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gm_id");
                 this.Ongm_idChanged();
             }
@@ -874,16 +874,16 @@ namespace ZenvozaLogic
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_ElectricityMeter", "ElectricityMeter")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_ElectricityMeter", "ElectricityMeter")]
         public ZenvozaLogic.ElectricityMeter ElectricityMeter
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter").Value = value;
             }
         }
 
@@ -892,17 +892,17 @@ namespace ZenvozaLogic
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZenvozaLogic.ElectricityMeter> ElectricityMeterReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.ElectricityMeter>("zenvozaModel.FK_GroupMeter_ElectricityMeter", "ElectricityMeter", value);
                 }
             }
         }
@@ -913,16 +913,16 @@ namespace ZenvozaLogic
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_Group", "Group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupMeter_Group", "Group")]
         public ZenvozaLogic.Group Group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group").Value = value;
             }
         }
 
@@ -931,17 +931,17 @@ namespace ZenvozaLogic
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZenvozaLogic.Group> GroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZenvozaLogic.Group> GroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupMeter_Group", "Group", value);
                 }
             }
         }
@@ -955,8 +955,8 @@ namespace ZenvozaLogic
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="GroupUser")]
-    public partial class GroupUser : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="zenvozaModel", Name="GroupUser")]
+    public partial class GroupUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region ファクトリ メソッド
     
@@ -979,7 +979,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Int32 gu_id
         {
             get
@@ -990,7 +990,7 @@ namespace ZenvozaLogic
             {
                 this.Ongu_idChanging(value);
                 this.ReportPropertyChanging("gu_id");
-                _gu_id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gu_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gu_id");
                 this.Ongu_idChanged();
             }
@@ -1003,7 +1003,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Guid gu_userId
         {
             get
@@ -1014,7 +1014,7 @@ namespace ZenvozaLogic
             {
                 this.Ongu_userIdChanging(value);
                 this.ReportPropertyChanging("gu_userId");
-                _gu_userId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gu_userId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gu_userId");
                 this.Ongu_userIdChanged();
             }
@@ -1027,7 +1027,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         public global::System.Int32 gu_groupId
         {
             get
@@ -1038,7 +1038,7 @@ namespace ZenvozaLogic
             {
                 this.Ongu_groupIdChanging(value);
                 this.ReportPropertyChanging("gu_groupId");
-                _gu_groupId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gu_groupId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gu_groupId");
                 this.Ongu_groupIdChanged();
             }
@@ -1051,7 +1051,7 @@ namespace ZenvozaLogic
         /// No Metadata Documentation available.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         public global::System.Boolean gu_owner
         {
             get
@@ -1062,7 +1062,7 @@ namespace ZenvozaLogic
             {
                 this.Ongu_ownerChanging(value);
                 this.ReportPropertyChanging("gu_owner");
-                _gu_owner = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _gu_owner = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 this.ReportPropertyChanged("gu_owner");
                 this.Ongu_ownerChanged();
             }
@@ -1081,16 +1081,16 @@ namespace ZenvozaLogic
         [global::System.Xml.Serialization.XmlIgnoreAttribute()]
         [global::System.Xml.Serialization.SoapIgnoreAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupUser_Group", "Group")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("zenvozaModel", "FK_GroupUser_Group", "Group")]
         public ZenvozaLogic.Group Group
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group").Value;
             }
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group").Value = value;
             }
         }
 
@@ -1099,17 +1099,17 @@ namespace ZenvozaLogic
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.BrowsableAttribute(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ZenvozaLogic.Group> GroupReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ZenvozaLogic.Group> GroupReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group");
             }
             set
             {
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ZenvozaLogic.Group>("zenvozaModel.FK_GroupUser_Group", "Group", value);
                 }
             }
         }

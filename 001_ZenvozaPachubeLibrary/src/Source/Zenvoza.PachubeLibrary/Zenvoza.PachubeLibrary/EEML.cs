@@ -57,6 +57,65 @@ namespace Zenvoza.PachubeLibrary {
     [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.eeml.org/xsd/005")]
     [global::System.Diagnostics.DebuggerStepThrough()]
     [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class eemlEnvironment {
+        
+        private eemlEnvironmentStatus statusField;
+        
+        private bool statusFieldSpecified;
+        
+        private eemlEnvironmentLocation locationField;
+        
+        private eemlEnvironmentData[] dataField;
+        
+        /// <remarks/>
+        public eemlEnvironmentStatus status {
+            get {
+                return this.statusField;
+            }
+            set {
+                this.statusField = value;
+            }
+        }
+
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool statusSpecified {
+            get {
+                return this.statusFieldSpecified;
+            }
+            set {
+                this.statusFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        public eemlEnvironmentLocation location {
+            get {
+                return this.locationField;
+            }
+            set {
+                this.locationField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [global::System.Xml.Serialization.XmlElementAttribute("data")]
+        public eemlEnvironmentData[] data {
+            get {
+                return this.dataField;
+            }
+            set {
+                this.dataField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [global::System.SerializableAttribute()]
+    [global::System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.eeml.org/xsd/005")]
+    [global::System.Diagnostics.DebuggerStepThrough()]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     public class eemlEnvironmentLocation {
         
         private string nameField;

@@ -1,0 +1,10 @@
+using System.Collections.Generic;
+
+namespace Zenvoza.Common
+{
+    public interface IMeterRepository
+    {
+        ZenvozaMeter CreateNewMeter(ZenvozaMeter meterToCreate);
+        List<ZenvozaMeter> GetMetersForUser(string userId);
+    }
+}
