@@ -25,6 +25,7 @@ namespace Zenvoza.Repository
             ElectricityMeter em = db.ElectricityMeter.Where(m => m.me_meterGuid.Value == meterIdGuid).FirstOrDefault();
             if (em != null)
             {
+                em.ElectricityRealtime.Load();
                 foreach (RealtimeEnergyReading realtimeEnergyReading in realtimeEnergyReadings)
                 {
                     var item = em.ElectricityRealtime.Where(r => r.cc_dateTime.ToString() == realtimeEnergyReading.ReadingDateTime.ToString()).FirstOrDefault();
@@ -53,6 +54,7 @@ namespace Zenvoza.Repository
             ElectricityMeter em = db.ElectricityMeter.Where(m => m.me_meterGuid.Value == meterIdGuid).FirstOrDefault();
             if (em != null)
             {
+                em.ElectricityHourly_Auto.Load();
                 foreach (HistoricalEnergyReading energyReading in hourlyEnergyReadings)
                 {
                     var item = em.ElectricityHourly_Auto.Where(r => r.ah_hour.ToString() == energyReading.ReadingDateTime.ToString()).FirstOrDefault();

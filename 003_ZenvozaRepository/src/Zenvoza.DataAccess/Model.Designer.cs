@@ -6,6 +6,10 @@ using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
+[assembly: EdmRelationshipAttribute("ZenvozaUnitTestModel", "FK_GroupMeter_ElectricityMeter", "ElectricityMeter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.ElectricityMeter), "GroupMeter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.GroupMeter))]
+[assembly: EdmRelationshipAttribute("ZenvozaUnitTestModel", "FK_GroupMeter_Group", "Group", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.Group), "GroupMeter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.GroupMeter))]
+[assembly: EdmRelationshipAttribute("ZenvozaUnitTestModel", "FK_GroupUser_Group", "Group", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.Group), "GroupUser", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.GroupUser))]
+
 namespace Zenvoza.Repository
 {
     #region Entities

@@ -71,7 +71,7 @@ namespace NationalGridMonitor
     {
       //  Start a process for the InfoUrl setting
       var infoUrl = ConfigurationManager.AppSettings["InfoUrl"];
-      Process.Start(infoUrl);
+      Process.Start("xdg-open", infoUrl);
     }
 
     //  Code for the thread
@@ -144,7 +144,7 @@ namespace NationalGridMonitor
             {
               trayIcon.BalloonTipTitle = String.Format("Carbon intensity update");
               trayIcon.BalloonTipText = response2;
-              trayIcon.ShowBalloonTip(5000);
+              Invoke((MethodInvoker)delegate { trayIcon.ShowBalloonTip(5000); });
             }
             lastState = newState;
 
