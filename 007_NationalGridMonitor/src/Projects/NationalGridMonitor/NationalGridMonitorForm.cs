@@ -63,7 +63,8 @@ namespace NationalGridMonitor
     //  OnExit
     private void OnExit(object sender, EventArgs e)
     {
-      Application.Exit();
+      trayIcon.Dispose();
+      Environment.Exit(0);
     }
 
     // Handle click on icon
