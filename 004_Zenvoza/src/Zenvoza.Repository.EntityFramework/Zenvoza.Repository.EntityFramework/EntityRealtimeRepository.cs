@@ -42,9 +42,10 @@ namespace Zenvoza.Repository {
                     = db.ElectricityMeter.Where(m => m.me_meterGuid.Value == meterIdGuid).FirstOrDefault();
 
                 if (electricityMeter != null) {
+                    DateTime now = DateTime.Now;
                     RealtimeEnergyReading lastReading
                       = db.ElectricityRealtime
-                      .Where(re => re.cc_dateTime < DateTime.Now && re.ElectricityMeter.me_meterGuid == meterIdGuid)
+                      .Where(re => re.cc_dateTime < now && re.ElectricityMeter.me_meterGuid == meterIdGuid)
                       .OrderByDescending(re => re.cc_dateTime)
                       .Select(re => new RealtimeEnergyReading {
                           ReadingDateTime = re.cc_dateTime,

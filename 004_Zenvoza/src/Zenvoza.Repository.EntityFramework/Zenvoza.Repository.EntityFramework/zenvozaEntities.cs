@@ -1,6 +1,8 @@
 namespace Zenvoza.Repository.EntityFramework
 {
     using System;
+    using System.Linq;
+    using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
     using System.Data.Entity.Core.EntityClient;
     using Zenvoza.Common;
@@ -26,7 +28,16 @@ namespace Zenvoza.Repository.EntityFramework
         }
 
         public void Rollback() {
-            this.Rollback();
+            foreach (ObjectStateEntry entry in ObjectStateManager.GetObjectStateEntries(EntityState.Added | EntityState.Modified | EntityState.Deleted).OrderBy(e => e.IsRelationship)) {
+                if (entry.State == EntityState.Added) {
+                    entry.ChangeState(EntityState.Detached);
+                } else if (entry.State != EntityState.Detached) {
+                    entry.ChangeState(EntityState.Unchanged);
+                    if (!entry.IsRelationship) {
+                        Refresh(RefreshMode.StoreWins, entry.Entity);
+                    }
+                }
+            }
         }
 
         #endregion
