@@ -122,7 +122,7 @@ namespace NationalGridMonitor
             string response2 = String.Format(
               "{0:0.000} {1} ({2}), Rolling Mean: {3:0.000} ",
               carbonIntensityItem.amount, carbonIntensityItem.units, carbonIntensityItem.startDateGMT, carbonIntensityItem.hhRollingMean.value);
-            trayIcon.Text = response2;
+            Invoke((MethodInvoker)delegate { trayIcon.Text = response2; });
             Trace.WriteLine(string.Format("Reading: {0}", response2));
 
             //  Work out a state
@@ -150,7 +150,7 @@ namespace NationalGridMonitor
             lastState = newState;
 
             //  Now update the icon
-            trayIcon.Icon = new Icon(string.Format("Resources\\{0}.ico", newState, 32, 32));
+            Invoke((MethodInvoker)delegate { trayIcon.Icon = new Icon(string.Format("Resources\\{0}.ico", newState, 32, 32)); });
 
             //  Now work out the next reading
             //  The next reading is due six minutes after the start date
@@ -161,14 +161,14 @@ namespace NationalGridMonitor
           }
           else
           {
-            trayIcon.Text = response;
+            Invoke((MethodInvoker)delegate { trayIcon.Text = response; });
           }
         }
         catch (Exception ex)
         {
           Trace.WriteLine(string.Format("Error making reading.  Error: {0}", ex.Message));
-          trayIcon.Icon = new Icon(SystemIcons.Error, 40, 40);
-          trayIcon.Text = String.Format("Error making reading");
+          Invoke((MethodInvoker)delegate { trayIcon.Icon = new Icon(SystemIcons.Error, 40, 40); });
+          Invoke((MethodInvoker)delegate { trayIcon.Text = String.Format("Error making reading"); });
 
           //  Wait a minute and try again
           var nextReading = DateTime.Now.AddMinutes(1);
