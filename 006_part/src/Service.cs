@@ -19,7 +19,7 @@ namespace MeterApi
         [DataMember(Name = "TimeSinceReading", Order = 1)]
         public long TimeSinceReading { 
             get { return DateTime.Now.Subtract(_endDate).Ticks; } 
-            set { _endDate = DateTime.Now.Add(new TimeSpan(value)); } 
+            set { _endDate = DateTime.Now.Subtract(new TimeSpan(value)); } 
         }
 
         private TimeSpan _readingDuration;
@@ -46,7 +46,7 @@ namespace MeterApi
         internal DateTime LastReadingDate = DateTime.Now;
         private long _timeSinceReading;
         [DataMember(Name = "TimeSinceReading", Order = 2)]
-        public long TimeSinceReading { get { return DateTime.Now.Subtract(LastReadingDate).Ticks; } set { _timeSinceReading = value; LastReadingDate = DateTime.Now.Add(new TimeSpan(value));  } }
+        public long TimeSinceReading { get { return DateTime.Now.Subtract(LastReadingDate).Ticks; } set { _timeSinceReading = value; LastReadingDate = DateTime.Now.Subtract(new TimeSpan(value));  } }
 
         [DataMember(Name = "Watts", Order = 3)]
         public int Watts { get; set; }

@@ -98,6 +98,26 @@ namespace MeterApi.Tests
         }
 
         [Fact]
+        public void TimeSinceReadingSentByTheServiceReadsBackAsTheTimeSinceTheReading()
+        {
+            using (StartMonitor())
+            {
+                var service = new Service("key-a");
+                var id = Guid.NewGuid().ToString();
+                long twentyMinutes = TimeSpan.FromMinutes(20).Ticks;
+                service.PutXml("sources/" + id, "<Source><SourceId>" + id + "</SourceId><TimeSinceReading>" + twentyMinutes
+                    + "</TimeSinceReading><Watts>90</Watts><Cost>0.1</Cost></Source>");
+                service.PutXml("sources/" + id + "/history", "<ArrayOfHistoryReading><HistoryReading><WattsAverage>80</WattsAverage><TimeSinceReading>"
+                    + twentyMinutes + "</TimeSinceReading><ReadingDuration>600</ReadingDuration></HistoryReading></ArrayOfHistoryReading>");
+
+                Source source = service.GetSource(id);
+                Assert.False(source.IsLive);
+                Assert.InRange(TimeSpan.FromTicks(source.TimeSinceReading).TotalMinutes, 19.9, 20.1);
+                Assert.InRange(TimeSpan.FromTicks(service.GetHistory(id)[0].TimeSinceReading).TotalMinutes, 19.9, 20.1);
+            }
+        }
+
+        [Fact]
         public void PutXmlSendsTheXmlToThePathAndReturnsTheResponse()
         {
             var service = new Service("key-a");
