@@ -99,6 +99,8 @@ namespace NationalGridMonitor.Tests
             };
             start.Environment["MONO_TRACE_LISTENER"] = "Console.Out";
             start.Environment["MONO_IOMAP"] = "all";
+            // east of GMT, where local time and the document's GMT time differ
+            start.Environment["TZ"] = "Europe/Berlin";
             using var program = Process.Start(start);
             try
             {
@@ -110,6 +112,13 @@ namespace NationalGridMonitor.Tests
                 }).WaitAsync(TimeSpan.FromSeconds(90));
                 Assert.StartsWith("Reading: 0.450 kgCO2/kWh (", reading);
                 Assert.EndsWith("), Rolling Mean: 0.480 ", reading);
+
+                // the next reading is six minutes after the document's time: the program waits for it, without an error
+                var next = await Task.Run(() => program.StandardOutput.ReadLine()).WaitAsync(TimeSpan.FromSeconds(30));
+                Assert.StartsWith("Next Reading: ", next);
+                var following = Task.Run(() => program.StandardOutput.ReadLine());
+                if (await Task.WhenAny(following, Task.Delay(TimeSpan.FromSeconds(3))) == following)
+                    Assert.DoesNotMatch("^Error making reading", following.Result ?? "");
             }
             finally
             {

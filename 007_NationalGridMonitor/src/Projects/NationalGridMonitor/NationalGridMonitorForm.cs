@@ -155,7 +155,7 @@ namespace NationalGridMonitor
             //  Now work out the next reading
             //  The next reading is due six minutes after the start date
             var nextReading = carbonIntensityItem.startDateGMT.AddMinutes(6);
-            var timeWaiting = nextReading.Subtract(DateTime.Now);
+            var timeWaiting = nextReading.Subtract(DateTime.UtcNow);
             Trace.WriteLine(string.Format("Next Reading: {0}", nextReading.ToString()));
             Thread.Sleep((int)timeWaiting.TotalMilliseconds);
           }
