@@ -167,23 +167,22 @@ namespace MeterApi
         /// <param name="source"></param>
         public void UpdateSourceAsync(Source source)
         {
-            using (HttpClient client = new HttpClient(ServiceUri))
-            {
-                client.TransportSettings.ConnectionTimeout = new TimeSpan(0, 0, 4);
-                client.TransportSettings.ReadWriteTimeout = new TimeSpan(0, 0, 4);
-                string uri = string.Format(Uri.Source, source.SourceId);
-                RequestHeaders headers = new RequestHeaders();
-                headers.Add(ApiHeader, ApiKey);
-                headers.Add("Content-Type", "application/xml");
+            HttpClient client = new HttpClient(ServiceUri);
+            client.SendCompleted += (sender, e) => client.Dispose();
+            client.TransportSettings.ConnectionTimeout = new TimeSpan(0, 0, 4);
+            client.TransportSettings.ReadWriteTimeout = new TimeSpan(0, 0, 4);
+            string uri = string.Format(Uri.Source, source.SourceId);
+            RequestHeaders headers = new RequestHeaders();
+            headers.Add(ApiHeader, ApiKey);
+            headers.Add("Content-Type", "application/xml");
 
-                string xmlSrc = Serialize<Source>(source);
-                HttpContent content = HttpContent.Create(xmlSrc);
+            string xmlSrc = Serialize<Source>(source);
+            HttpContent content = HttpContent.Create(xmlSrc);
 
-                var req = new HttpRequestMessage("PUT",uri);
-                req.Content = content;
-                req.Headers = headers;
-                client.SendAsync(req);
-            }
+            var req = new HttpRequestMessage("PUT",uri);
+            req.Content = content;
+            req.Headers = headers;
+            client.SendAsync(req);
 
         }
 
@@ -207,6 +206,7 @@ namespace MeterApi
                 string xml = Serialize<HistoryReading[]>(hist);
                 HttpContent content = HttpContent.Create(xml);
                 var resp = client.Send(HttpMethod.Put, uri, headers, content);
+                resp.EnsureStatusIsSuccessful();
             }
             return true;
         }
@@ -218,23 +218,22 @@ namespace MeterApi
         /// <param name="hist"></param>
         public void AddHistoryAsync(string sourceid, HistoryReading[] hist)
         {
-            using (HttpClient client = new HttpClient(ServiceUri))
-            {
-                client.TransportSettings.ConnectionTimeout = new TimeSpan(0, 0, 4);
-                client.TransportSettings.ReadWriteTimeout = new TimeSpan(0, 0, 4);
-                string uri = string.Format(Uri.SourceHistory, sourceid);
-                RequestHeaders headers = new RequestHeaders();
-                headers.Add(ApiHeader, ApiKey);
-                headers.Add("Content-Type", "application/xml");
+            HttpClient client = new HttpClient(ServiceUri);
+            client.SendCompleted += (sender, e) => client.Dispose();
+            client.TransportSettings.ConnectionTimeout = new TimeSpan(0, 0, 4);
+            client.TransportSettings.ReadWriteTimeout = new TimeSpan(0, 0, 4);
+            string uri = string.Format(Uri.SourceHistory, sourceid);
+            RequestHeaders headers = new RequestHeaders();
+            headers.Add(ApiHeader, ApiKey);
+            headers.Add("Content-Type", "application/xml");
 
-                string xml = Serialize<HistoryReading[]>(hist);
-                HttpContent content = HttpContent.Create(xml);
+            string xml = Serialize<HistoryReading[]>(hist);
+            HttpContent content = HttpContent.Create(xml);
 
-                var req = new HttpRequestMessage("PUT", uri);
-                req.Content = content;
-                req.Headers = headers;
-                client.SendAsync(req);
-            }
+            var req = new HttpRequestMessage("PUT", uri);
+            req.Content = content;
+            req.Headers = headers;
+            client.SendAsync(req);
         }
 
         /// <summary>
@@ -249,7 +248,9 @@ namespace MeterApi
                 client.TransportSettings.ConnectionTimeout = new TimeSpan(0, 0, 4);
                 client.TransportSettings.ReadWriteTimeout = new TimeSpan(0, 0, 4);
                 string uri = string.Format(Uri.SourceHistory, sourceid);
-                var resp = client.Get(uri);
+                RequestHeaders headers = new RequestHeaders();
+                headers.Add(ApiHeader, ApiKey);
+                var resp = client.Send(HttpMethod.Get, uri, headers);
 
                 return ReadAndDeserialize<HistoryReading[]>(resp);
             }

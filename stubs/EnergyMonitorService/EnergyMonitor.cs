@@ -144,9 +144,8 @@ namespace EnergyMonitorService
 
             if (parts[2] != "history")
                 return 404;
-            // the client asks for history without its ApiKey: then the source is looked for under every key
-            Source source = (apiKey != null ? mine.Values : sources.Values.SelectMany(s => s.Values)).FirstOrDefault(s => s.SourceId == id);
-            if (source == null)
+            Source source;
+            if (!mine.TryGetValue(id, out source))
                 return 404;
             if (method == "PUT")
                 source.History.AddRange(XElement.Parse(body).Elements("HistoryReading").Select(e => new Reading {

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net.Http;
-using System.Threading.Tasks;
 using Microsoft.Http.Headers;
 
 namespace Microsoft.Http
@@ -21,7 +20,6 @@ namespace Microsoft.Http
     public class HttpClient : IDisposable
     {
         private readonly string baseAddress;
-        private readonly List<Task> pending = new List<Task>();
         private System.Net.Http.HttpClient client;
 
         public HttpClient(string baseAddress)
@@ -31,11 +29,6 @@ namespace Microsoft.Http
         }
 
         public TransportSettings TransportSettings { get; private set; }
-
-        public HttpResponseMessage Get(string uri)
-        {
-            return Send(HttpMethod.Get, uri, new RequestHeaders());
-        }
 
         public HttpResponseMessage Send(HttpMethod method, string uri, RequestHeaders headers)
         {
@@ -50,18 +43,20 @@ namespace Microsoft.Http
             return new HttpResponseMessage(Inner().Send(req.ToSystem()));
         }
 
+        // Raised when a SendAsync is done, whether it succeeded or not
+        public event EventHandler SendCompleted;
+
         // Fire and forget: the caller neither waits for nor reads the answer
         public void SendAsync(HttpRequestMessage request)
         {
-            pending.Add(Inner().SendAsync(request.ToSystem()));
+            Inner().SendAsync(request.ToSystem()).ContinueWith(t => SendCompleted?.Invoke(this, EventArgs.Empty));
         }
 
-        // Callers dispose right after SendAsync: the inner client lives on until what it sends is done
+        // Ends the requests still being sent
         public void Dispose()
         {
-            var c = client;
-            if (c != null)
-                Task.WhenAll(pending).ContinueWith(t => c.Dispose());
+            if (client != null)
+                client.Dispose();
         }
 
         private System.Net.Http.HttpClient Inner()

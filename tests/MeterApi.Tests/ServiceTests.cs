@@ -56,6 +56,7 @@ namespace MeterApi.Tests
                 Assert.Throws<HttpRequestException>(() => service.GetSource(Guid.NewGuid().ToString()));
                 Assert.Throws<HttpRequestException>(() => new Service("key-b").GetSource(one.SourceId.ToString()));
                 Assert.Throws<HttpRequestException>(() => service.GetHistory(Guid.NewGuid().ToString()));
+                Assert.Throws<HttpRequestException>(() => service.AddHistory(Guid.NewGuid().ToString(), new HistoryReading[0]));
             }
         }
 
