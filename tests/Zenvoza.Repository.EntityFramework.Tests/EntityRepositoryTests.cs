@@ -21,8 +21,13 @@ namespace Zenvoza.Repository.EntityFramework.Tests
 
         public EntityRepositoryTests()
         {
-            File.Delete("zenvoza.db");
-            using (SQLiteConnection connection = new SQLiteConnection("data source=zenvoza.db"))
+            CreateDatabase("zenvoza.db");
+        }
+
+        private static void CreateDatabase(string file)
+        {
+            File.Delete(file);
+            using (SQLiteConnection connection = new SQLiteConnection("data source=" + file))
             {
                 connection.Open();
                 new SQLiteCommand(File.ReadAllText("zenvoza.sql"), connection).ExecuteNonQuery();
@@ -79,6 +84,30 @@ namespace Zenvoza.Repository.EntityFramework.Tests
             zenvozaEntities fresh = (zenvozaEntities)factory.CreateUnitOfWork();
             Assert.Equal("kitchen", fresh.ElectricityMeter.Single().me_meterName);
             Assert.Equal(1, fresh.ElectricityRealtime.Count());
+        }
+
+        [Fact]
+        public void UnitOfWorkMadeWithAConnectionStringUsesThatDatabase()
+        {
+            CreateDatabase("other.db");
+            string connectionString = "metadata=res://*/Zenvoza.Repository.EntityFramework.ZenvozaModel.csdl|res://*/Zenvoza.Repository.EntityFramework.ZenvozaModel.msl|res://*/Zenvoza.Repository.EntityFramework.Zenvoza.ssdl;provider=System.Data.SQLite.EF6;provider connection string=\"data source=other.db\"";
+            factory.CreateMeterRepository(new zenvozaEntities(connectionString, "zenvozaEntities")).CreateNewMeter(new ZenvozaMeter { MeterName = "shed", MeterGuid = Guid.NewGuid().ToString(), UserId = Guid.NewGuid().ToString() });
+
+            Assert.Equal("shed", new zenvozaEntities(connectionString).ElectricityMeter.Single().me_meterName);
+            Assert.Empty(((zenvozaEntities)factory.CreateUnitOfWork()).ElectricityMeter);
+        }
+
+        [Fact]
+        public void AssigningATrackedMeterItsOwnKeyLeavesItUnchanged()
+        {
+            ZenvozaMeter meter = NewMeter(Guid.NewGuid().ToString());
+            zenvozaEntities db = (zenvozaEntities)factory.CreateUnitOfWork();
+            ElectricityMeter entityMeter = db.ElectricityMeter.Single();
+
+            entityMeter.me_id = meter.MeterId;
+            db.Save();
+
+            Assert.Equal(System.Data.Entity.EntityState.Unchanged, db.ObjectStateManager.GetObjectStateEntry(entityMeter).State);
         }
 
         [Fact]

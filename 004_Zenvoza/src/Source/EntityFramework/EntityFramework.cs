@@ -47,9 +47,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("dg_id");
-                _dg_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("dg_id");
+                if (_dg_id != value)
+                {
+                    this.ReportPropertyChanging("dg_id");
+                    _dg_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("dg_id");
+                }
             }
         }
         private int _dg_id;
@@ -217,9 +220,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("gp_id");
-                _gp_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gp_id");
+                if (_gp_id != value)
+                {
+                    this.ReportPropertyChanging("gp_id");
+                    _gp_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gp_id");
+                }
             }
         }
         private int _gp_id;
@@ -372,9 +378,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("gm_id");
-                _gm_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gm_id");
+                if (_gm_id != value)
+                {
+                    this.ReportPropertyChanging("gm_id");
+                    _gm_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gm_id");
+                }
             }
         }
         private int _gm_id;
@@ -503,9 +512,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("gu_id");
-                _gu_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("gu_id");
+                if (_gu_id != value)
+                {
+                    this.ReportPropertyChanging("gu_id");
+                    _gu_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("gu_id");
+                }
             }
         }
         private int _gu_id;
@@ -633,9 +645,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("lc_id");
-                _lc_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("lc_id");
+                if (_lc_id != value)
+                {
+                    this.ReportPropertyChanging("lc_id");
+                    _lc_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("lc_id");
+                }
             }
         }
         private int _lc_id;

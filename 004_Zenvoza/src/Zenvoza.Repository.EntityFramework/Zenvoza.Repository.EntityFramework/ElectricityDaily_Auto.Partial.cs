@@ -46,9 +46,12 @@ namespace Zenvoza.Repository.EntityFramework {
             }
             set
             {
-                this.ReportPropertyChanging("ad_id");
-                this._ad_id = StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ad_id");
+                if (_ad_id != value)
+                {
+                    this.ReportPropertyChanging("ad_id");
+                    this._ad_id = StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ad_id");
+                }
             }
         }
         private global::System.Int32 _ad_id;

@@ -65,6 +65,7 @@ namespace Zenvoza.Repository {
 
 		    IEnumerable<ZenvozaMeter> retMeterQ =
                 retMeters.Select( m => new ZenvozaMeter {
+					MeterId = m.me_id,
 					MeterName = m.me_meterName,
 					MeterGuid = m.me_meterGuid.ToString(),
 					UserId = m.me_aspUserId.ToString()

@@ -13,7 +13,7 @@ namespace Zenvoza.Repository.EntityFramework
 
         [InjectionConstructor]
         public zenvozaEntities( string connectionString, string containerName )
-            : this() {
+            : base(connectionString, containerName) {
             thisGuid = Guid.NewGuid();
         }
 

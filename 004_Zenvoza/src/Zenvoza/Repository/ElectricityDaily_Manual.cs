@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("de_id");
-                _de_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("de_id");
+                if (_de_id != value)
+                {
+                    this.ReportPropertyChanging("de_id");
+                    _de_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("de_id");
+                }
             }
         }
         private global::System.DateTime _de_dateTime;

@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("mr_id");
-                _mr_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("mr_id");
+                if (_mr_id != value)
+                {
+                    this.ReportPropertyChanging("mr_id");
+                    _mr_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("mr_id");
+                }
             }
         }
         private global::System.DateTime _mr_dateTime;

@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("ah_id");
-                _ah_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("ah_id");
+                if (_ah_id != value)
+                {
+                    this.ReportPropertyChanging("ah_id");
+                    _ah_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("ah_id");
+                }
             }
         }
         private global::System.DateTime _ah_hour;

@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("me_id");
-                _me_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("me_id");
+                if (_me_id != value)
+                {
+                    this.ReportPropertyChanging("me_id");
+                    _me_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("me_id");
+                }
             }
         }
         private global::System.Guid _me_aspUserId;

@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("am_id");
-                _am_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("am_id");
+                if (_am_id != value)
+                {
+                    this.ReportPropertyChanging("am_id");
+                    _am_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("am_id");
+                }
             }
         }
         private global::System.DateTime _am_month;

@@ -22,9 +22,12 @@ namespace Zenvoza.Repository.EntityFramework
             }
             set
             {
-                this.ReportPropertyChanging("cc_id");
-                _cc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
-                this.ReportPropertyChanged("cc_id");
+                if (_cc_id != value)
+                {
+                    this.ReportPropertyChanging("cc_id");
+                    _cc_id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this.ReportPropertyChanged("cc_id");
+                }
             }
         }
         private global::System.DateTime _cc_dateTime;
