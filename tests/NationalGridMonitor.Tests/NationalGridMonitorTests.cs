@@ -74,12 +74,15 @@ namespace NationalGridMonitor.Tests
             }
         }
 
-        [Fact]
-        public async Task ProgramUnderMonoShowsTheReading()
+        // a document of now, and one whose next reading (six minutes after it) is already due
+        [Theory]
+        [InlineData(0)]
+        [InlineData(10)]
+        public async Task ProgramUnderMonoShowsTheReading(int minutesOld)
         {
             // a copy of the built program whose DataUrl is this test's feed
             string url;
-            using var server = Serve(Feed(DateTime.UtcNow), out url);
+            using var server = Serve(Feed(DateTime.UtcNow.AddMinutes(-minutesOld)), out url);
             var built = (string)AppContext.GetData("NationalGridMonitorDir");
             var dir = Directory.CreateTempSubdirectory("ngm").FullName;
             foreach (var file in Directory.GetFiles(built, "*", SearchOption.AllDirectories))
@@ -113,7 +116,7 @@ namespace NationalGridMonitor.Tests
                 Assert.StartsWith("Reading: 0.450 kgCO2/kWh (", reading);
                 Assert.EndsWith("), Rolling Mean: 0.480 ", reading);
 
-                // the next reading is six minutes after the document's time: the program waits for it, without an error
+                // the next reading is six minutes after the document's time (a minute from now once that has passed): the program waits for it, without an error
                 var next = await Task.Run(() => program.StandardOutput.ReadLine()).WaitAsync(TimeSpan.FromSeconds(30));
                 Assert.StartsWith("Next Reading: ", next);
                 var following = Task.Run(() => program.StandardOutput.ReadLine());

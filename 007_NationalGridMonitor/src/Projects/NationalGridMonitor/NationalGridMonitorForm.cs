@@ -43,6 +43,7 @@ namespace NationalGridMonitor
       //  Start the monitoring thread
       Trace.WriteLine("Starting up monitor thread");
       Thread myThread = new Thread(new ThreadStart(RunUpdates));
+      CreateHandle();   // the thread's Invoke calls need the window handle before Application.Run makes it
       myThread.Start();
     }
 
@@ -150,14 +151,14 @@ namespace NationalGridMonitor
             lastState = newState;
 
             //  Now update the icon
-            Invoke((MethodInvoker)delegate { trayIcon.Icon = new Icon(string.Format("Resources\\{0}.ico", newState, 32, 32)); });
+            Invoke((MethodInvoker)delegate { var oldIcon = trayIcon.Icon; trayIcon.Icon = new Icon(string.Format("Resources\\{0}.ico", newState), 32, 32); oldIcon.Dispose(); });
 
             //  Now work out the next reading
-            //  The next reading is due six minutes after the start date
+            //  The next reading is due six minutes after the start date; one already due is tried again in a minute
             var nextReading = carbonIntensityItem.startDateGMT.AddMinutes(6);
             var timeWaiting = nextReading.Subtract(DateTime.UtcNow);
             Trace.WriteLine(string.Format("Next Reading: {0}", nextReading.ToString()));
-            Thread.Sleep((int)timeWaiting.TotalMilliseconds);
+            Thread.Sleep(timeWaiting > TimeSpan.Zero ? timeWaiting : TimeSpan.FromMinutes(1));
           }
           else
           {
@@ -167,7 +168,7 @@ namespace NationalGridMonitor
         catch (Exception ex)
         {
           Trace.WriteLine(string.Format("Error making reading.  Error: {0}", ex.Message));
-          Invoke((MethodInvoker)delegate { trayIcon.Icon = new Icon(SystemIcons.Error, 40, 40); });
+          Invoke((MethodInvoker)delegate { var oldIcon = trayIcon.Icon; trayIcon.Icon = new Icon(SystemIcons.Error, 40, 40); oldIcon.Dispose(); });
           Invoke((MethodInvoker)delegate { trayIcon.Text = String.Format("Error making reading"); });
 
           //  Wait a minute and try again
