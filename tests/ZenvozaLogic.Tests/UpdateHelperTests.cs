@@ -53,6 +53,16 @@ namespace ZenvozaLogic.Tests
         }
 
         [Fact]
+        public void CreateElectricityReadingsForAReadingPartWayThroughADayEndsAtTheReadingsTotal()
+        {
+            StoreReading(5, 100m);
+
+            List<ElectricityDaily_Manual> readings = UpdateHelper.CreateElectricityReadings(new DateTime(2026, 12, 6, 12, 0, 0), 110m, meterId);
+
+            Assert.Equal(new[] { (new DateTime(2026, 12, 6), 10m, 110m) }, readings.Select(r => (r.de_dateTime, r.de_kWhDaily.Value, r.de_kWhTotal.Value)));
+        }
+
+        [Fact]
         public void CreateElectricityReadingsForAMeterWithoutReadingsGivesOneReadingWithDailyZero()
         {
             List<ElectricityDaily_Manual> readings = UpdateHelper.CreateElectricityReadings(new DateTime(2026, 12, 8), 130m, meterId);

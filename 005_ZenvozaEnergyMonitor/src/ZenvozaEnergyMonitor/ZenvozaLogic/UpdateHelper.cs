@@ -27,7 +27,7 @@ public class UpdateHelper
         decimal readingKwhChange = kwhTotal - startValue;
         decimal daily_kWhDaily = (lastReading != null && days > 0) ? (readingKwhChange / (decimal)days) : 0;
 
-        while (startDate < readingDate) {
+        while (startDate.AddDays(1) <= readingDate) {
             startDate = startDate.AddDays(1);
             startValue += daily_kWhDaily;
 
