@@ -1,5 +1,5 @@
--- The zenvoza database for SQLite: every table that 003 (Zenvoza.Repository), 004 (Zenvoza.Repository.EntityFramework)
--- and 005 (ZenvozaLogic) map, with the union of their columns. A column that one model leaves out is nullable or has a default.
+-- The zenvoza database for SQLite: every table that Zenvoza.Repository, Zenvoza.Repository.EntityFramework
+-- and ZenvozaLogic map, with the union of their columns. A column that one model leaves out is nullable or has a default.
 -- The store model of all three is database/Zenvoza.ssdl; keep the two in step.
 
 CREATE TABLE [ElectricityMeter] (

@@ -1,4 +1,4 @@
-// Assembly-level EDM attributes of 004's zenvozaEntities model (ZenvozaModel.csdl), as the EF designer generates them:
+// Assembly-level EDM attributes of this assembly's zenvozaEntities model (ZenvozaModel.csdl), as the EF designer generates them:
 // EdmSchema lets Entity Framework load the entity classes of this assembly, one EdmRelationship per association.
 [assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmSchemaAttribute()]
 [assembly: global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipAttribute("ZenvozaModel", "FK_ElectricityDaily_Auto_ElectricityMeter", "ElectricityMeter", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(Zenvoza.Repository.EntityFramework.ElectricityMeter), "ElectricityDaily_Auto", System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(Zenvoza.Repository.EntityFramework.ElectricityDaily_Auto))]
