@@ -30,12 +30,12 @@ namespace Zenvoza.Repository
                 select m).FirstOrDefault();
             if (meter != null)
             {
-                foreach (HistoricalEnergyReading er in hourlyEnergyReadings)
+                foreach (HistoricalEnergyReading reading in hourlyEnergyReadings)
                 {
                     meter.ElectricityHourly_Auto.Add(new ElectricityHourly_Auto()
                     {
-                        ah_hour = er.ReadingDateTime,
-                        ah_kWh = er.KWh
+                        ah_hour = reading.ReadingDateTime,
+                        ah_kWh = reading.KWh
                     });
                 }
             }
@@ -49,12 +49,12 @@ namespace Zenvoza.Repository
                                       select m).FirstOrDefault();
             if (meter != null)
             {
-                foreach (HistoricalEnergyReading er in dailyEnergyReadings)
+                foreach (HistoricalEnergyReading reading in dailyEnergyReadings)
                 {
                     meter.ElectricityDaily_Auto.Add(new ElectricityDaily_Auto()
                     {
-                        ad_day = er.ReadingDateTime.Date,
-                        ad_kWh = er.KWh
+                        ad_day = reading.ReadingDateTime.Date,
+                        ad_kWh = reading.KWh
                     });
                 }
             }
@@ -68,12 +68,12 @@ namespace Zenvoza.Repository
                                       select m).FirstOrDefault();
             if (meter != null)
             {
-                foreach (HistoricalEnergyReading er in monthlyEnergyReadings)
+                foreach (HistoricalEnergyReading reading in monthlyEnergyReadings)
                 {
                     meter.ElectricityMonthly_Auto.Add(new ElectricityMonthly_Auto()
                     {
-                        am_month = er.ReadingDateTime.Date,
-                        am_kWh = er.KWh
+                        am_month = reading.ReadingDateTime.Date,
+                        am_kWh = reading.KWh
                     });
                 }
             }

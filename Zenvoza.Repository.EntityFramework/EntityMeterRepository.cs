@@ -18,14 +18,12 @@ namespace Zenvoza.Repository {
 
         private ZenvozaMeter ZenvozaMeterFromEntityMeter( ElectricityMeter entityMeter ) {
             if (entityMeter != null) {
-                ZenvozaMeter zenvozaMeter = new ZenvozaMeter() {
+                return new ZenvozaMeter() {
                     MeterId = entityMeter.me_id,
                     MeterName = entityMeter.me_meterName,
                     MeterGuid = entityMeter.me_meterGuid.ToString(),
                     UserId = entityMeter.me_aspUserId.ToString()
                 };
-
-                return zenvozaMeter;
             } else {
                 return null;
             }
@@ -33,17 +31,15 @@ namespace Zenvoza.Repository {
 
         private ElectricityMeter EntityMeterFromZenvozaMeter( ZenvozaMeter zenvozaMeter ) {
             if (zenvozaMeter != null) {
-                Guid meterId = new Guid( zenvozaMeter.MeterGuid );
+                Guid meterGuid = new Guid( zenvozaMeter.MeterGuid );
                 Guid userId = new Guid( zenvozaMeter.UserId );
 
-                ElectricityMeter entityMeter = new ElectricityMeter() {
+                return new ElectricityMeter() {
                     me_id = zenvozaMeter.MeterId,
-                    me_meterGuid = meterId,
+                    me_meterGuid = meterGuid,
                     me_meterName = zenvozaMeter.MeterName,
                     me_aspUserId = userId,
                 };
-
-                return entityMeter;
             } else {
                 return null;
             }
@@ -55,24 +51,20 @@ namespace Zenvoza.Repository {
             db.AddToElectricityMeter( newMeter );
             db.SaveChanges();
 
-            ZenvozaMeter zenvozaMeter = ZenvozaMeterFromEntityMeter( newMeter );
-            return zenvozaMeter;
+            return ZenvozaMeterFromEntityMeter( newMeter );
         }
 
         public List<ZenvozaMeter> GetMetersForUser( string userId ) {
 		    Guid userGuid = new Guid( userId );
-			List<ElectricityMeter> retMeters = db.ElectricityMeter.Where(m => m.me_aspUserId == userGuid).ToList();
+			List<ElectricityMeter> meters = db.ElectricityMeter.Where(m => m.me_aspUserId == userGuid).ToList();
 
-		    IEnumerable<ZenvozaMeter> retMeterQ =
-                retMeters.Select( m => new ZenvozaMeter {
+		    return meters.Select( m => new ZenvozaMeter {
 					MeterId = m.me_id,
 					MeterName = m.me_meterName,
 					MeterGuid = m.me_meterGuid.ToString(),
 					UserId = m.me_aspUserId.ToString()
 				}
-			);
-
-			return retMeterQ.ToList();
+			).ToList();
 		}
 	}
 }

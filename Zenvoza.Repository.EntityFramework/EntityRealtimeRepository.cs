@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Zenvoza.Common;
 
-using System.Data.Entity.Core.Objects;
-
 namespace Zenvoza.Repository {
     public class EntityRealtimeRepository : IRealtimeRepository {
         private EntityFramework.zenvozaEntities db;
@@ -43,18 +41,15 @@ namespace Zenvoza.Repository {
 
                 if (electricityMeter != null) {
                     DateTime now = DateTime.Now;
-                    RealtimeEnergyReading lastReading
-                      = db.ElectricityRealtime
+                    return db.ElectricityRealtime
                       .Where(re => re.cc_dateTime < now && re.ElectricityMeter.me_meterGuid == meterIdGuid)
                       .OrderByDescending(re => re.cc_dateTime)
                       .Select(re => new RealtimeEnergyReading {
                           ReadingDateTime = re.cc_dateTime,
-                          Joules = (int)(re.cc_joules.Value),
-                          Watts = (int)re.cc_watts
+                          Joules = (int)re.cc_joules.Value,
+                          Watts = re.cc_watts
                       }
                       ).FirstOrDefault();
-
-                    return lastReading;
                 } else {
                     return null;
                 }

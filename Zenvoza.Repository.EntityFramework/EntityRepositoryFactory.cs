@@ -1,4 +1,3 @@
-using System.Data.Entity.Core.EntityClient;
 using Zenvoza.Common;
 using System.Configuration;
 
@@ -8,29 +7,25 @@ namespace Zenvoza.Repository.EntityFramework
     {
         public IRealtimeRepository CreateRealtimeRepository(IUnitOfWork unitOfWork)
         {
-            IRealtimeRepository realtimeRepository = new EntityRealtimeRepository(unitOfWork);
-            return realtimeRepository;
+            return new EntityRealtimeRepository(unitOfWork);
         }
 
-        public IHistoricRepository CreateHistoricRepository(Zenvoza.Common.IUnitOfWork unitOfWork)
+        public IHistoricRepository CreateHistoricRepository(IUnitOfWork unitOfWork)
         {
             string connectionString = ConfigurationManager.ConnectionStrings["zenvozaEntities"].ConnectionString;
-            IHistoricRepository historicRepository = new EntityHistoricRepository(unitOfWork);
-            return historicRepository;
+            return new EntityHistoricRepository(unitOfWork);
         }
 
-        public IMeterRepository CreateMeterRepository(Zenvoza.Common.IUnitOfWork unitOfWork)
+        public IMeterRepository CreateMeterRepository(IUnitOfWork unitOfWork)
         {
             string connectionString = ConfigurationManager.ConnectionStrings["zenvozaEntities"].ConnectionString;
-            IMeterRepository meterRepository = new EntityMeterRepository(unitOfWork);
-            return meterRepository;
+            return new EntityMeterRepository(unitOfWork);
         }
 
         public IUnitOfWork CreateUnitOfWork()
         {
             string connectionString = ConfigurationManager.ConnectionStrings["zenvozaEntities"].ConnectionString;
-            zenvozaEntities pcoEntities = new zenvozaEntities(connectionString);
-            return pcoEntities;
+            return new zenvozaEntities(connectionString);
         }
     }
 }

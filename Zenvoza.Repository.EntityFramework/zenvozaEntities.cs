@@ -4,7 +4,6 @@ namespace Zenvoza.Repository.EntityFramework
     using System.Linq;
     using System.Data.Entity;
     using System.Data.Entity.Core.Objects;
-    using System.Data.Entity.Core.EntityClient;
     using Zenvoza.Common;
     using Unity;
 
