@@ -25,16 +25,16 @@ public class UpdateHelper
         //Daily kWh is the change since the last reading divided by the number of days since it.
         //Without a last reading it is zero.
         decimal readingKwhChange = kwhTotal - startValue;
-        decimal daily_kWhDaily = (lastReading != null && days > 0) ? (readingKwhChange / (decimal)days) : 0;
+        decimal dailyKwh = (lastReading != null && days > 0) ? (readingKwhChange / days) : 0;
 
         while (startDate.AddDays(1) <= readingDate) {
             startDate = startDate.AddDays(1);
-            startValue += daily_kWhDaily;
+            startValue += dailyKwh;
 
             //Create new reading here
             ElectricityDaily_Manual newElectricityReading = new ElectricityDaily_Manual {
                 de_dateTime = startDate,
-                de_kWhDaily = daily_kWhDaily,
+                de_kWhDaily = dailyKwh,
                 de_kWhTotal = startValue,
                 ElectricityMeter = meter
             };

@@ -67,7 +67,7 @@ namespace ZenvozaLogic
             {
                 if ((_aspnet_Users == null))
                 {
-                    _aspnet_Users = base.CreateQuery<aspnet_Users>("[aspnet_Users]", new ObjectParameter[0]);
+                    _aspnet_Users = base.CreateQuery<aspnet_Users>("[aspnet_Users]");
                 }
                 return _aspnet_Users;
             }
@@ -83,7 +83,7 @@ namespace ZenvozaLogic
             {
                 if ((_DailyElectricity == null))
                 {
-                    _DailyElectricity = base.CreateQuery<DailyElectricity>("[DailyElectricity]", new ObjectParameter[0]);
+                    _DailyElectricity = base.CreateQuery<DailyElectricity>("[DailyElectricity]");
                 }
                 return _DailyElectricity;
             }
@@ -99,7 +99,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityDaily_Manual == null))
                 {
-                    _ElectricityDaily_Manual = base.CreateQuery<ElectricityDaily_Manual>("[ElectricityDaily_Manual]", new ObjectParameter[0]);
+                    _ElectricityDaily_Manual = base.CreateQuery<ElectricityDaily_Manual>("[ElectricityDaily_Manual]");
                 }
                 return _ElectricityDaily_Manual;
             }
@@ -115,7 +115,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityDaily_ManualReading == null))
                 {
-                    _ElectricityDaily_ManualReading = base.CreateQuery<ElectricityDaily_ManualReading>("[ElectricityDaily_ManualReading]", new ObjectParameter[0]);
+                    _ElectricityDaily_ManualReading = base.CreateQuery<ElectricityDaily_ManualReading>("[ElectricityDaily_ManualReading]");
                 }
                 return _ElectricityDaily_ManualReading;
             }
@@ -131,7 +131,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityHourly_Auto == null))
                 {
-                    _ElectricityHourly_Auto = base.CreateQuery<ElectricityHourly_Auto>("[ElectricityHourly_Auto]", new ObjectParameter[0]);
+                    _ElectricityHourly_Auto = base.CreateQuery<ElectricityHourly_Auto>("[ElectricityHourly_Auto]");
                 }
                 return _ElectricityHourly_Auto;
             }
@@ -147,7 +147,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityMeter == null))
                 {
-                    _ElectricityMeter = base.CreateQuery<ElectricityMeter>("[ElectricityMeter]", new ObjectParameter[0]);
+                    _ElectricityMeter = base.CreateQuery<ElectricityMeter>("[ElectricityMeter]");
                 }
                 return _ElectricityMeter;
             }
@@ -163,7 +163,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityMonthly_Auto == null))
                 {
-                    _ElectricityMonthly_Auto = base.CreateQuery<ElectricityMonthly_Auto>("[ElectricityMonthly_Auto]", new ObjectParameter[0]);
+                    _ElectricityMonthly_Auto = base.CreateQuery<ElectricityMonthly_Auto>("[ElectricityMonthly_Auto]");
                 }
                 return _ElectricityMonthly_Auto;
             }
@@ -179,7 +179,7 @@ namespace ZenvozaLogic
             {
                 if ((_ElectricityRealtime == null))
                 {
-                    _ElectricityRealtime = base.CreateQuery<ElectricityRealtime>("[ElectricityRealtime]", new ObjectParameter[0]);
+                    _ElectricityRealtime = base.CreateQuery<ElectricityRealtime>("[ElectricityRealtime]");
                 }
                 return _ElectricityRealtime;
             }
@@ -195,7 +195,7 @@ namespace ZenvozaLogic
             {
                 if ((_Group == null))
                 {
-                    _Group = base.CreateQuery<Group>("[Group]", new ObjectParameter[0]);
+                    _Group = base.CreateQuery<Group>("[Group]");
                 }
                 return _Group;
             }
@@ -211,7 +211,7 @@ namespace ZenvozaLogic
             {
                 if ((_GroupMeter == null))
                 {
-                    _GroupMeter = base.CreateQuery<GroupMeter>("[GroupMeter]", new ObjectParameter[0]);
+                    _GroupMeter = base.CreateQuery<GroupMeter>("[GroupMeter]");
                 }
                 return _GroupMeter;
             }
@@ -227,7 +227,7 @@ namespace ZenvozaLogic
             {
                 if ((_GroupUser == null))
                 {
-                    _GroupUser = base.CreateQuery<GroupUser>("[GroupUser]", new ObjectParameter[0]);
+                    _GroupUser = base.CreateQuery<GroupUser>("[GroupUser]");
                 }
                 return _GroupUser;
             }
@@ -351,14 +351,14 @@ namespace ZenvozaLogic
         /// <param name="lastActivityDate">Initial value of the LastActivityDate property.</param>
         public static aspnet_Users Createaspnet_Users(global::System.Guid applicationId, global::System.Guid userId, global::System.String userName, global::System.String loweredUserName, global::System.Boolean isAnonymous, global::System.DateTime lastActivityDate)
         {
-            aspnet_Users local_aspnet_Users = new aspnet_Users();
-            local_aspnet_Users.ApplicationId = applicationId;
-            local_aspnet_Users.UserId = userId;
-            local_aspnet_Users.UserName = userName;
-            local_aspnet_Users.LoweredUserName = loweredUserName;
-            local_aspnet_Users.IsAnonymous = isAnonymous;
-            local_aspnet_Users.LastActivityDate = lastActivityDate;
-            return local_aspnet_Users;
+            aspnet_Users aspnet_Users = new aspnet_Users();
+            aspnet_Users.ApplicationId = applicationId;
+            aspnet_Users.UserId = userId;
+            aspnet_Users.UserName = userName;
+            aspnet_Users.LoweredUserName = loweredUserName;
+            aspnet_Users.IsAnonymous = isAnonymous;
+            aspnet_Users.LastActivityDate = lastActivityDate;
+            return aspnet_Users;
         }
 
         #endregion
@@ -553,10 +553,10 @@ namespace ZenvozaLogic
         /// <param name="de_dateTime">Initial value of the de_dateTime property.</param>
         public static DailyElectricity CreateDailyElectricity(global::System.Int32 de_id, global::System.DateTime de_dateTime)
         {
-            DailyElectricity local_dailyElectricity = new DailyElectricity();
-            local_dailyElectricity.de_id = de_id;
-            local_dailyElectricity.de_dateTime = de_dateTime;
-            return local_dailyElectricity;
+            DailyElectricity dailyElectricity = new DailyElectricity();
+            dailyElectricity.de_id = de_id;
+            dailyElectricity.de_dateTime = de_dateTime;
+            return dailyElectricity;
         }
 
         #endregion
@@ -703,10 +703,10 @@ namespace ZenvozaLogic
         /// <param name="de_dateTime">Initial value of the de_dateTime property.</param>
         public static ElectricityDaily_Manual CreateElectricityDaily_Manual(global::System.Int32 de_id, global::System.DateTime de_dateTime)
         {
-            ElectricityDaily_Manual local_electricityDaily_Manual = new ElectricityDaily_Manual();
-            local_electricityDaily_Manual.de_id = de_id;
-            local_electricityDaily_Manual.de_dateTime = de_dateTime;
-            return local_electricityDaily_Manual;
+            ElectricityDaily_Manual electricityDaily_Manual = new ElectricityDaily_Manual();
+            electricityDaily_Manual.de_id = de_id;
+            electricityDaily_Manual.de_dateTime = de_dateTime;
+            return electricityDaily_Manual;
         }
 
         #endregion
@@ -872,11 +872,11 @@ namespace ZenvozaLogic
         /// <param name="mr_reading">Initial value of the mr_reading property.</param>
         public static ElectricityDaily_ManualReading CreateElectricityDaily_ManualReading(global::System.Int32 mr_id, global::System.DateTime mr_dateTime, global::System.Decimal mr_reading)
         {
-            ElectricityDaily_ManualReading local_electricityDaily_ManualReading = new ElectricityDaily_ManualReading();
-            local_electricityDaily_ManualReading.mr_id = mr_id;
-            local_electricityDaily_ManualReading.mr_dateTime = mr_dateTime;
-            local_electricityDaily_ManualReading.mr_reading = mr_reading;
-            return local_electricityDaily_ManualReading;
+            ElectricityDaily_ManualReading electricityDaily_ManualReading = new ElectricityDaily_ManualReading();
+            electricityDaily_ManualReading.mr_id = mr_id;
+            electricityDaily_ManualReading.mr_dateTime = mr_dateTime;
+            electricityDaily_ManualReading.mr_reading = mr_reading;
+            return electricityDaily_ManualReading;
         }
 
         #endregion
@@ -1017,10 +1017,10 @@ namespace ZenvozaLogic
         /// <param name="ah_hour">Initial value of the ah_hour property.</param>
         public static ElectricityHourly_Auto CreateElectricityHourly_Auto(global::System.Int32 ah_id, global::System.DateTime ah_hour)
         {
-            ElectricityHourly_Auto local_electricityHourly_Auto = new ElectricityHourly_Auto();
-            local_electricityHourly_Auto.ah_id = ah_id;
-            local_electricityHourly_Auto.ah_hour = ah_hour;
-            return local_electricityHourly_Auto;
+            ElectricityHourly_Auto electricityHourly_Auto = new ElectricityHourly_Auto();
+            electricityHourly_Auto.ah_id = ah_id;
+            electricityHourly_Auto.ah_hour = ah_hour;
+            return electricityHourly_Auto;
         }
 
         #endregion
