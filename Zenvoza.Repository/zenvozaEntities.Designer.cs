@@ -27,7 +27,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityDaily_Auto == null))
                 {
-                    this._ElectricityDaily_Auto = base.CreateQuery<ElectricityDaily_Auto>("[ElectricityDaily_Auto]", new ObjectParameter[0]);
+                    this._ElectricityDaily_Auto = base.CreateQuery<ElectricityDaily_Auto>("[ElectricityDaily_Auto]");
                 }
                 return this._ElectricityDaily_Auto;
             }
@@ -38,7 +38,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityDaily_Manual == null))
                 {
-                    this._ElectricityDaily_Manual = base.CreateQuery<ElectricityDaily_Manual>("[ElectricityDaily_Manual]", new ObjectParameter[0]);
+                    this._ElectricityDaily_Manual = base.CreateQuery<ElectricityDaily_Manual>("[ElectricityDaily_Manual]");
                 }
                 return this._ElectricityDaily_Manual;
             }
@@ -49,7 +49,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityDaily_ManualReading == null))
                 {
-                    this._ElectricityDaily_ManualReading = base.CreateQuery<ElectricityDaily_ManualReading>("[ElectricityDaily_ManualReading]", new ObjectParameter[0]);
+                    this._ElectricityDaily_ManualReading = base.CreateQuery<ElectricityDaily_ManualReading>("[ElectricityDaily_ManualReading]");
                 }
                 return this._ElectricityDaily_ManualReading;
             }
@@ -60,7 +60,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityHourly_Auto == null))
                 {
-                    this._ElectricityHourly_Auto = base.CreateQuery<ElectricityHourly_Auto>("[ElectricityHourly_Auto]", new ObjectParameter[0]);
+                    this._ElectricityHourly_Auto = base.CreateQuery<ElectricityHourly_Auto>("[ElectricityHourly_Auto]");
                 }
                 return this._ElectricityHourly_Auto;
             }
@@ -71,7 +71,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityMeter == null))
                 {
-                    this._ElectricityMeter = base.CreateQuery<ElectricityMeter>("[ElectricityMeter]", new ObjectParameter[0]);
+                    this._ElectricityMeter = base.CreateQuery<ElectricityMeter>("[ElectricityMeter]");
                 }
                 return this._ElectricityMeter;
             }
@@ -82,7 +82,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityMonthly_Auto == null))
                 {
-                    this._ElectricityMonthly_Auto = base.CreateQuery<ElectricityMonthly_Auto>("[ElectricityMonthly_Auto]", new ObjectParameter[0]);
+                    this._ElectricityMonthly_Auto = base.CreateQuery<ElectricityMonthly_Auto>("[ElectricityMonthly_Auto]");
                 }
                 return this._ElectricityMonthly_Auto;
             }
@@ -93,7 +93,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._ElectricityRealtime == null))
                 {
-                    this._ElectricityRealtime = base.CreateQuery<ElectricityRealtime>("[ElectricityRealtime]", new ObjectParameter[0]);
+                    this._ElectricityRealtime = base.CreateQuery<ElectricityRealtime>("[ElectricityRealtime]");
                 }
                 return this._ElectricityRealtime;
             }
@@ -104,7 +104,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._GasDaily_Manual == null))
                 {
-                    this._GasDaily_Manual = base.CreateQuery<GasDaily_Manual>("[GasDaily_Manual]", new ObjectParameter[0]);
+                    this._GasDaily_Manual = base.CreateQuery<GasDaily_Manual>("[GasDaily_Manual]");
                 }
                 return this._GasDaily_Manual;
             }
@@ -115,7 +115,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._Group == null))
                 {
-                    this._Group = base.CreateQuery<Group>("[Group]", new ObjectParameter[0]);
+                    this._Group = base.CreateQuery<Group>("[Group]");
                 }
                 return this._Group;
             }
@@ -126,7 +126,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._GroupMeter == null))
                 {
-                    this._GroupMeter = base.CreateQuery<GroupMeter>("[GroupMeter]", new ObjectParameter[0]);
+                    this._GroupMeter = base.CreateQuery<GroupMeter>("[GroupMeter]");
                 }
                 return this._GroupMeter;
             }
@@ -137,7 +137,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._GroupUser == null))
                 {
-                    this._GroupUser = base.CreateQuery<GroupUser>("[GroupUser]", new ObjectParameter[0]);
+                    this._GroupUser = base.CreateQuery<GroupUser>("[GroupUser]");
                 }
                 return this._GroupUser;
             }
@@ -148,7 +148,7 @@ namespace Zenvoza.Repository
             {
                 if ((this._LiveCarbonIntensity == null))
                 {
-                    this._LiveCarbonIntensity = base.CreateQuery<LiveCarbonIntensity>("[LiveCarbonIntensity]", new ObjectParameter[0]);
+                    this._LiveCarbonIntensity = base.CreateQuery<LiveCarbonIntensity>("[LiveCarbonIntensity]");
                 }
                 return this._LiveCarbonIntensity;
             }
