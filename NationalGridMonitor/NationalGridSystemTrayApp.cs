@@ -42,9 +42,9 @@ namespace NationalGridMonitor
 
       //  Start the monitoring thread
       Trace.WriteLine("Starting up monitor thread");
-      Thread myThread = new Thread(new ThreadStart(RunUpdates));
+      Thread monitorThread = new Thread(new ThreadStart(RunUpdates));
       CreateHandle();   // the thread's Invoke calls need the window handle before Application.Run makes it
-      myThread.Start();
+      monitorThread.Start();
     }
 
     public static void Main()
@@ -120,11 +120,11 @@ namespace NationalGridMonitor
           if (carbonIntensityItem != null)
           {
             //  Now put any text in the tray icon
-            string response2 = String.Format(
+            string readingText = String.Format(
               "{0:0.000} {1} ({2}), Rolling Mean: {3:0.000} ",
               carbonIntensityItem.amount, carbonIntensityItem.units, carbonIntensityItem.startDateGMT, carbonIntensityItem.hhRollingMean.value);
-            Invoke((MethodInvoker)delegate { trayIcon.Text = response2; });
-            Trace.WriteLine(string.Format("Reading: {0}", response2));
+            Invoke((MethodInvoker)delegate { trayIcon.Text = readingText; });
+            Trace.WriteLine(string.Format("Reading: {0}", readingText));
 
             //  Work out a state
             string newState = string.Empty;
@@ -144,8 +144,8 @@ namespace NationalGridMonitor
             //  See if the state has changed
             if (!String.IsNullOrEmpty(lastState) && lastState != newState)
             {
-              trayIcon.BalloonTipTitle = String.Format("Carbon intensity update");
-              trayIcon.BalloonTipText = response2;
+              trayIcon.BalloonTipTitle = "Carbon intensity update";
+              trayIcon.BalloonTipText = readingText;
               Invoke((MethodInvoker)delegate { trayIcon.ShowBalloonTip(5000); });
             }
             lastState = newState;
@@ -157,7 +157,7 @@ namespace NationalGridMonitor
             //  The next reading is due six minutes after the start date; one already due is tried again in a minute
             var nextReading = carbonIntensityItem.startDateGMT.AddMinutes(6);
             var timeWaiting = nextReading.Subtract(DateTime.UtcNow);
-            Trace.WriteLine(string.Format("Next Reading: {0}", nextReading.ToString()));
+            Trace.WriteLine(string.Format("Next Reading: {0}", nextReading));
             Thread.Sleep(timeWaiting > TimeSpan.Zero ? timeWaiting : TimeSpan.FromMinutes(1));
           }
           else
@@ -169,13 +169,13 @@ namespace NationalGridMonitor
         {
           Trace.WriteLine(string.Format("Error making reading.  Error: {0}", ex.Message));
           Invoke((MethodInvoker)delegate { var oldIcon = trayIcon.Icon; trayIcon.Icon = new Icon(SystemIcons.Error, 40, 40); oldIcon.Dispose(); });
-          Invoke((MethodInvoker)delegate { trayIcon.Text = String.Format("Error making reading"); });
+          Invoke((MethodInvoker)delegate { trayIcon.Text = "Error making reading"; });
 
           //  Wait a minute and try again
           var nextReading = DateTime.Now.AddMinutes(1);
           var timeWaiting = nextReading.Subtract(DateTime.Now);
-          Trace.WriteLine(string.Format("Next attempt: {0}", nextReading.ToString()));
-          Thread.Sleep((int)timeWaiting.TotalMilliseconds);
+          Trace.WriteLine(string.Format("Next attempt: {0}", nextReading));
+          Thread.Sleep(timeWaiting);
         }
       }
     }
